@@ -1,17 +1,10 @@
-# Builds the SDK stand-in, the add-in and the example host with Mono's mcs.
 SDK = bin/Microsoft.MediaCenter.dll
 
-all: $(SDK) bin/MCEDTAddIn5.dll bin/example.exe
-
-$(SDK): stubs/*.cs
+all:
 	mkdir -p bin
-	mcs -t:library -out:$@ $^
-
-bin/MCEDTAddIn5.dll: src/*.cs $(SDK)
-	mcs -t:library -out:$@ -r:$(SDK) src/*.cs
-
-bin/example.exe: example/*.cs bin/MCEDTAddIn5.dll
-	mcs -out:$@ -r:$(SDK) -r:bin/MCEDTAddIn5.dll example/*.cs
+	mcs -t:library -out:$(SDK) stubs/*.cs
+	mcs -t:library -out:bin/MCEDTAddIn5.dll -r:$(SDK) src/*.cs
+	mcs -out:bin/example.exe -r:$(SDK) -r:bin/MCEDTAddIn5.dll example/*.cs
 
 run: all
 	cd bin && PATH=../stubs:$$PATH mono example.exe $(PLAYRATE)

@@ -1,4 +1,4 @@
-// Does Media Center's part: makes the host, then initializes, launches and uninitializes the add-in.
+// Does Media Center's part: makes the host, then loads the add-in as a module and entry point.
 using System.Collections;
 using Microsoft.MediaCenter.AddIn;
 
@@ -11,13 +11,12 @@ namespace AlvoLia.TotalMediaTheatre
             AddInHost host = new AddInHost();
             if (args.Length > 0)
             {
-                host.CurrentExperience = new MediaExperience();
-                host.CurrentExperience.Transport = new MediaTransport();
-                host.CurrentExperience.Transport.PlayRate = float.Parse(args[0]);
+                MediaTransport transport = new MediaTransport { PlayRate = float.Parse(args[0]) };
+                host.CurrentExperience = new MediaExperience { Transport = transport };
             }
-            MCEDTAddIn5 addIn = new MCEDTAddIn5();
+            IAddInModule addIn = (IAddInModule)new MCEDTAddIn5();
             addIn.Initialize(new Hashtable(), new Hashtable());
-            addIn.Launch(host);
+            ((IAddInEntryPoint)addIn).Launch(host);
             addIn.Uninitialize();
         }
     }

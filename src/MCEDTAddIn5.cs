@@ -7,7 +7,7 @@ using Microsoft.MediaCenter.AddIn;
 
 namespace AlvoLia.TotalMediaTheatre
 {
-    public class MCEDTAddIn5 : System.MarshalByRefObject
+    public class MCEDTAddIn5 : System.MarshalByRefObject, IAddInModule, IAddInEntryPoint
     {
 
         public void Initialize(IDictionary appInfo, IDictionary entryPointInfo)
@@ -44,6 +44,7 @@ namespace AlvoLia.TotalMediaTheatre
             aProcess.StartInfo.FileName = "MMCEDT5.exe";
             aProcess.StartInfo.Arguments = "";
             aProcess.Start();
+            aProcess.Dispose();
             aProcess = null;
 
         }

@@ -1,6 +1,19 @@
-// Stands in for the Media Center SDK: the host sets these members before Launch.
+// Stands in for the Media Center SDK: the add-in's interfaces, and what the host sets before Launch.
+using System.Collections;
+
 namespace Microsoft.MediaCenter.AddIn
 {
+    public interface IAddInModule
+    {
+        void Initialize(IDictionary appInfo, IDictionary entryPointInfo);
+        void Uninitialize();
+    }
+
+    public interface IAddInEntryPoint
+    {
+        void Launch(AddInHost host);
+    }
+
     public class AddInHost
     {
         public MediaExperience CurrentExperience;
