@@ -1,3 +1,4 @@
+# Builds with Mono's mcs.
 SDK = bin/Microsoft.MediaCenter.dll
 
 all:

@@ -1,4 +1,4 @@
-// Stands in for the Media Center SDK: the add-in's interfaces, and what the host sets before Launch.
+// Stands in for the Media Center SDK, with only what the add-in uses.
 using System.Collections;
 
 namespace Microsoft.MediaCenter.AddIn
