@@ -14,7 +14,7 @@ namespace AlvoLia.TotalMediaTheatre
                 MediaTransport transport = new MediaTransport { PlayRate = float.Parse(args[0]) };
                 host.CurrentExperience = new MediaExperience { Transport = transport };
             }
-            IAddInModule addIn = (IAddInModule)new MCEDTAddIn5();
+            IAddInModule addIn = new MCEDTAddIn5();
             addIn.Initialize(new Hashtable(), new Hashtable());
             ((IAddInEntryPoint)addIn).Launch(host);
             addIn.Uninitialize();
