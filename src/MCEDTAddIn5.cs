@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Collections;
 using System.Diagnostics;
 using Microsoft.MediaCenter;
@@ -7,7 +6,7 @@ using Microsoft.MediaCenter.AddIn;
 
 namespace AlvoLia.TotalMediaTheatre
 {
-    public class MCEDTAddIn5 : System.MarshalByRefObject, IAddInModule, IAddInEntryPoint
+    public class MCEDTAddIn5 : MarshalByRefObject, IAddInModule, IAddInEntryPoint
     {
 
         public void Initialize(IDictionary appInfo, IDictionary entryPointInfo)
@@ -21,9 +20,6 @@ namespace AlvoLia.TotalMediaTheatre
 
         public void Launch(AddInHost host)
         {
-
-            
-
             // CurrentExperience and its Transport can be null when nothing is playing, so each is
             // checked before use.
             MediaExperience mxp = host.CurrentExperience;
@@ -45,8 +41,6 @@ namespace AlvoLia.TotalMediaTheatre
             aProcess.StartInfo.Arguments = "";
             aProcess.Start();
             aProcess.Dispose();
-            aProcess = null;
-
         }
     }
 }
